@@ -31,7 +31,7 @@ public class SkillzDelegate : MonoBehaviour
             // Picks with Skillz.Random rather than UnityEngine.Random so matched players get the
             // same level.
             string nextLevel = easyLevels[Skillz.Random.Range(0, easyLevels.Count)];
-            // For example, a pick of "1_4" loads scene "Level_1_4".
+            // For example, a pick of "1_1" loads scene "Level_1_1".
             Application.LoadLevel("Level_" + nextLevel);
         }
         else if (level == "02")
